@@ -466,6 +466,7 @@ namespace Game_Updater
             descriptionOfPathes.AutomaticDelay = 0;
             descriptionOfPathes.AutoPopDelay = 0;
             descriptionOfPathes.InitialDelay = 100;
+            descriptionOfPathes.OwnerDraw = true;
             descriptionOfPathes.ReshowDelay = 0;
             descriptionOfPathes.UseFading = false;
             // 

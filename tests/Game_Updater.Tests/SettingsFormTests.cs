@@ -58,7 +58,7 @@ namespace Game_Updater.Tests
                 box.Close();
             };
             timer.Start();
-            Find<Button>(form, "saveButton").PerformClick();
+            Find<Button>(form, buttonName).PerformClick();
             timer.Dispose();
             return caption;
         }
@@ -131,8 +131,9 @@ namespace Game_Updater.Tests
                 Assert.True(ClosesOn(form, () => Find<Button>(form, "saveButton").PerformClick()));
             }
 
-            Assert.Contains("Resolution=1600x900", ReadSettings());
-            Assert.Contains("CustomResolution=true", ReadSettings());
+            string[] saved = ReadSettings();
+            Assert.Contains("Resolution=1600x900", saved);
+            Assert.Contains("CustomResolution=true", saved);
         }
 
         [Fact]
@@ -184,9 +185,10 @@ namespace Game_Updater.Tests
                 Find<Button>(form, "saveButton").PerformClick();
             }
 
-            Assert.Contains("Server=Obsidian", ReadSettings());
-            Assert.Contains("Network=Standard", ReadSettings());
-            Assert.Contains("Patches=", ReadSettings());
+            string[] saved = ReadSettings();
+            Assert.Contains("Server=Obsidian", saved);
+            Assert.Contains("Network=Standard", saved);
+            Assert.Contains("Patches=", saved);
             Assert.EndsWith("/client/Obsidian/", Main.ClientUrl);
         }
 
@@ -195,15 +197,11 @@ namespace Game_Updater.Tests
         {
             string systemPath = Path.Combine(Application.StartupPath, "system");
             string[] dxvkFiles = { "d3d8.dll", "d3d9.dll", "dxgi.dll", "dxvk.conf" };
-            Action makeFiles = () =>
+            try
             {
                 Directory.CreateDirectory(systemPath);
                 foreach (string file in dxvkFiles.Concat(new[] { "other.dll" }))
                     File.WriteAllText(Path.Combine(systemPath, file), "");
-            };
-            try
-            {
-                makeFiles();
                 WriteSettings("Server=Chronicle1x1", "Resolution=1280x1024", "Patches=DirectX9");
                 using (var form = OpenForm())
                 {

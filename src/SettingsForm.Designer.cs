@@ -464,7 +464,7 @@ namespace Game_Updater
             // descriptionOfPathes
             // 
             descriptionOfPathes.AutomaticDelay = 0;
-            descriptionOfPathes.AutoPopDelay = 0;
+            descriptionOfPathes.AutoPopDelay = 32767;
             descriptionOfPathes.InitialDelay = 100;
             descriptionOfPathes.OwnerDraw = true;
             descriptionOfPathes.ReshowDelay = 0;

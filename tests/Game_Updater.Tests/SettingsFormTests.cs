@@ -251,13 +251,19 @@ namespace Game_Updater.Tests
                 Assert.Equal("High-resolution HD textures", tooltip.GetToolTip(hdTexture));
                 Assert.Equal("New UI themes", tooltip.GetToolTip(Find<CheckBox>(form, "cbRIMUI")));
 
+                // A headless run has no active form; ShowAlways stands in for one.
+                tooltip.ShowAlways = true;
                 bool drawn = false;
                 tooltip.Draw += (s, e) => drawn = true;
-                tooltip.Show(tooltip.GetToolTip(hdTexture), hdTexture);
-                for (int i = 0; i < 40 && !drawn; i++)
+                MethodInfo onMouseEnter = typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance);
+                onMouseEnter.Invoke(hdTexture, new object[] { EventArgs.Empty });
+                // Pumps on for a while after the tip is drawn, while the pointer rests on the box.
+                int roundsAfterDrawn = 0;
+                for (int i = 0; i < 40 && roundsAfterDrawn < 10; i++)
                 {
                     Application.DoEvents();
                     Thread.Sleep(50);
+                    if (drawn) roundsAfterDrawn++;
                 }
                 Assert.True(drawn);
             }

@@ -36,6 +36,12 @@ namespace Game_Updater.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        // Raises a control's event through its protected On... method, as the user's action would.
+        private static void Raise(Control control, string onMethod)
+        {
+            typeof(Control).GetMethod(onMethod, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
         private static bool ClosesOn(Form form, Action action)
         {
             bool closed = false;
@@ -232,9 +238,8 @@ namespace Game_Updater.Tests
             {
                 Find<RadioButton>(form, "rbRemaster").Checked = true;
                 var closeButton = Find<PictureBox>(form, "closeButton");
-                MethodInfo onClick = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
 
-                Assert.True(ClosesOn(form, () => onClick.Invoke(closeButton, new object[] { EventArgs.Empty })));
+                Assert.True(ClosesOn(form, () => Raise(closeButton, "OnClick")));
             }
 
             Assert.Equal(new[] { "Server=Chronicle1x1", "Resolution=1280x1024" }, ReadSettings());
@@ -255,8 +260,7 @@ namespace Game_Updater.Tests
                 tooltip.ShowAlways = true;
                 bool drawn = false;
                 tooltip.Draw += (s, e) => drawn = true;
-                MethodInfo onMouseEnter = typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance);
-                onMouseEnter.Invoke(hdTexture, new object[] { EventArgs.Empty });
+                Raise(hdTexture, "OnMouseEnter");
                 // Pumps on for a while after the tip is drawn, while the pointer rests on the box.
                 int roundsAfterDrawn = 0;
                 for (int i = 0; i < 40 && roundsAfterDrawn < 10; i++)

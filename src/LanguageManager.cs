@@ -41,10 +41,9 @@ namespace Game_Updater
                 return Translations[CurrentLanguage][key];
             }
             // When the language is unknown or the key is missing, the key itself is returned, for
-            // example "patch_download_error". Several keys are not present in every table.
-            // "update_press_full_check" exists only in English, and the Chinese table has no
-            // "patch_download_error", so those screens show the raw key. Callers that pass the
-            // result to string.Format still work, because a key has no "{n}" placeholders and any
+            // example "patch_download_error". Every table holds the same keys, so a key of one
+            // table is translated in each known language. Callers that pass the result to
+            // string.Format still work, because a key has no "{n}" placeholders and any
             // arguments are ignored. There is no fallback to English for a missing entry.
             return key;
         }
@@ -180,6 +179,7 @@ namespace Game_Updater
         {"patch_done",               "Установка патчей завершена."},
         {"update_init", "Инициализация обновления"},
         {"update_same_version", "У вас уже последняя версия"},
+        {"update_press_full_check", "Нажмите \"Проверка\", чтобы начать обновление"},
         {"update_file_gather", "Сбор информации о файле: {0}"},
         {"update_file_needs_update", "Файл: {0} нужно обновить"},
         {"update_file_not_found", "Файл: {0} не найден"},
@@ -251,6 +251,7 @@ namespace Game_Updater
         {"patch_done",               "Todos los parches instalados."},
         {"update_init", "Iniciar el proceso de actualización"},
         {"update_same_version", "Ya tienes la última versión"},
+        {"update_press_full_check", "Presione \"Verificar\" para iniciar las actualizaciones"},
         {"update_file_gather", "Recopilando información del archivo: {0}"},
         {"update_file_needs_update", "El archivo {0} debe actualizarse"},
         {"update_file_not_found", "Archivo {0} no encontrado"},
@@ -322,6 +323,7 @@ namespace Game_Updater
         {"patch_done",               "Усі патчі встановлено."},
         {"update_init", "Ініціалізація оновлення"},
         {"update_same_version", "У вас вже остання версія"},
+        {"update_press_full_check", "Натисніть \"Перевірка\", щоб почати оновлення"},
         {"update_file_gather", "Збір інформації про файл: {0}"},
         {"update_file_needs_update", "Файл {0} потрібно оновити"},
         {"update_file_not_found", "Файл {0} не знайдено"},
@@ -393,6 +395,7 @@ namespace Game_Updater
         {"patch_done",               "Wszystkie łatki zostały zainstalowane."},
         {"update_init", "Inicjalizacja procesu aktualizacji"},
         {"update_same_version", "Masz już najnowszą wersję"},
+        {"update_press_full_check", "Naciśnij \"Sprawdzenie\", aby rozpocząć aktualizację"},
         {"update_file_gather", "Zbieranie informacji o pliku: {0}"},
         {"update_file_needs_update", "Plik: {0} musi zostać zaktualizowany"},
         {"update_file_not_found", "Plik: {0} nie został znaleziony"},
@@ -457,12 +460,14 @@ namespace Game_Updater
         {"error_rimui_missing", "请选择 RIM UI 的一个变体。"},
         {"patch_downloading",         "补丁 {0}：{1} / {2}"},
         {"patch_already_downloaded",  "补丁 {0} 已下载，正在安装..."},
+        {"patch_download_error",      "下载补丁 {0} 时出错：{1}"},
         {"patch_installed",           "补丁 {0} 安装成功。"},
         {"patch_extract_error",       "解压补丁 {0} 时出错：{1}"},
         {"patch_cancelled",           "补丁安装已取消。"},
         {"patch_done",                "所有补丁已安装。"},
         {"update_init", "初始化更新流程"},
         {"update_same_version", "您已经拥有最新版本"},
+        {"update_press_full_check", "点击“检查”开始更新"},
         {"update_file_gather", "正在获取文件信息：{0}"},
         {"update_file_needs_update", "文件 {0} 需要更新"},
         {"update_file_not_found", "未找到文件 {0}"},

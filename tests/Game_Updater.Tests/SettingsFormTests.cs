@@ -279,7 +279,14 @@ namespace Game_Updater.Tests
             WriteSettings("Language=Русский");
             SettingsManager.Load();
             Assert.Equal("Сохранить", LanguageManager.Translate("save"));
-            Assert.Equal("update_press_full_check", LanguageManager.Translate("update_press_full_check"));
+            Assert.Equal("no_such_key", LanguageManager.Translate("no_such_key"));
+
+            // Each language translates every English key, e.g. Chinese the patch download error.
+            foreach (string language in LanguageManager.Translations.Keys)
+            {
+                SettingsManager.Set("Language", language);
+                Assert.All(LanguageManager.Translations["English"].Keys, key => Assert.NotEqual(key, LanguageManager.Translate(key)));
+            }
 
             WriteSettings("Language=Klingon");
             SettingsManager.Load();

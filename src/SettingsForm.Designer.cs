@@ -75,8 +75,8 @@ namespace Game_Updater
             // 
             closeButton.BackColor = Color.Transparent;
             closeButton.BackgroundImageLayout = ImageLayout.Center;
-            closeButton.Image = ((Image)(Resources.close));
-            closeButton.InitialImage = ((Image)(Resources.close));
+            closeButton.Image = Resources.close;
+            closeButton.InitialImage = Resources.close;
             closeButton.Location = new Point(472, 4);
             closeButton.Name = "closeButton";
             closeButton.Size = new Size(20, 20);
@@ -474,7 +474,7 @@ namespace Game_Updater
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
-            BackgroundImage = ((Image)(Resources.bgSettings));
+            BackgroundImage = Resources.bgSettings;
             ClientSize = new Size(500, 600);
             Controls.Add(cbDirectX9);
             Controls.Add(cbTownMusicOnly);

@@ -51,7 +51,7 @@ namespace Game_Updater
             textChooseResolution = new Label();
             txtWidth = new TextBox();
             txtHeight = new TextBox();
-            label3 = new Label();
+            labelResolutionSeparator = new Label();
             comboRIMUI = new ComboBox();
             cbRIMUI = new CheckBox();
             cbHDTexture = new CheckBox();
@@ -285,15 +285,15 @@ namespace Game_Updater
             txtHeight.Size = new Size(55, 20);
             txtHeight.TabIndex = 25;
             // 
-            // label3
+            // labelResolutionSeparator
             // 
-            label3.AutoSize = true;
-            label3.BackColor = Color.Transparent;
-            label3.Location = new Point(344, 287);
-            label3.Name = "label3";
-            label3.Size = new Size(14, 13);
-            label3.TabIndex = 26;
-            label3.Text = "X";
+            labelResolutionSeparator.AutoSize = true;
+            labelResolutionSeparator.BackColor = Color.Transparent;
+            labelResolutionSeparator.Location = new Point(344, 287);
+            labelResolutionSeparator.Name = "labelResolutionSeparator";
+            labelResolutionSeparator.Size = new Size(14, 13);
+            labelResolutionSeparator.TabIndex = 26;
+            labelResolutionSeparator.Text = "X";
             // 
             // comboRIMUI
             // 
@@ -489,7 +489,7 @@ namespace Game_Updater
             Controls.Add(cbHDTexture);
             Controls.Add(cbRIMUI);
             Controls.Add(comboRIMUI);
-            Controls.Add(label3);
+            Controls.Add(labelResolutionSeparator);
             Controls.Add(txtHeight);
             Controls.Add(txtWidth);
             Controls.Add(textChooseResolution);
@@ -539,7 +539,7 @@ namespace Game_Updater
         private System.Windows.Forms.Label textChooseResolution;
         private System.Windows.Forms.TextBox txtWidth;
         private System.Windows.Forms.TextBox txtHeight;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label labelResolutionSeparator;
         private System.Windows.Forms.ComboBox comboRIMUI;
         private System.Windows.Forms.CheckBox cbRIMUI;
         private System.Windows.Forms.CheckBox cbHDTexture;
